@@ -6,6 +6,7 @@ using DevExpress.XtraEditors;
 
 using PublicLib;
 using ClientLib;
+using CommonService = ClientLib.CommonService;
 
 namespace RENNONEX
 {

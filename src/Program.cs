@@ -11,6 +11,9 @@ namespace RENNONEX
 {
     static class Program
     {
+        // The running copy's mapping under APP_UNIQ_KEY, held while it runs.
+        private static System.IO.MemoryMappedFiles.MemoryMappedFile m_Mapping;
+
         /// <summary>
         /// 해당 응용 프로그램의 주 진입점입니다.
         /// </summary>
@@ -43,6 +46,7 @@ namespace RENNONEX
             }
             catch (Exception ex)
             {
+                m_Mapping = System.IO.MemoryMappedFiles.MemoryMappedFile.CreateNew(uniqKey, 1);
             }
 #endregion
 

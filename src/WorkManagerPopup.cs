@@ -14,6 +14,51 @@ namespace RENNONEX
 {
     partial class WorkManagerPopup : DevExpress.XtraEditors.XtraForm
     {
+        private string m_ORDER_NO = "";
+        private string m_LN_SEQ = "";
+        private DateTime dtPrint = DateTime.MinValue;
+
+        public WorkManagerPopup()
+        {
+            InitializeComponent();
+
+            // The lookups list the code groups of the login's code table.
+            UtilClass.SetLookup(lookUpEdit_IN_USR_ID, GetCode("IN_USR_ID"), "CD", "CD_NM");
+            UtilClass.SetLookup(lookUpEdit_OUT_GBN, GetCode("OUT_GBN"), "CD", "CD_NM");
+            UtilClass.SetLookup(lookUpEdit_OUT_CAR_NO, GetCode("OUT_CAR_NO"), "CD", "CD_NM");
+            UtilClass.SetLookup(lookUpEdit_OUT_USR_ID, GetCode("OUT_USR_ID"), "CD", "CD_NM");
+            UtilClass.SetLookup(lookUpEdit_WORK_USR_ID, GetCode("WORK_USR_ID"), "CD", "CD_NM");
+
+            // The focused work line is the one the work editors show and saveWorkExecuteProc saves.
+            gridView_Main.FocusedRowChanged += (sender, e) =>
+            {
+                DataRow dr = gridView_Main.GetFocusedDataRow();
+                m_LN_SEQ = dr == null ? "" : UtilClass.toStr(dr["LN_SEQ"], "");
+                textEdit_WORK_QTY.Text = dr == null ? "" : UtilClass.toStr(dr["FIN_QTY"], "");
+                lookUpEdit_WORK_USR_ID.EditValue = dr == null ? null : dr["WORK_USR_ID"];
+                textEdit_WORK_STA_DATE.Text = dr == null ? "" : UtilClass.toStr(dr["WORK_STA_DATE"], "");
+                textEdit_WORK_FIN_DATE.Text = dr == null ? "" : UtilClass.toStr(dr["WORK_FIN_DATE"], "");
+            };
+
+            simpleButton_SAVE_IN_ING.Click += (sender, e) => { saveInputIngProc("U"); initProc(m_ORDER_NO); };
+            simpleButton_SAVE_IN.Click += (sender, e) => { saveInputProc("U"); initProc(m_ORDER_NO); };
+            simpleButton_SAVE_OUT.Click += (sender, e) => { saveOutputProc("U"); initProc(m_ORDER_NO); };
+            simpleButton_SAVE_WORK.Click += (sender, e) => { saveWorkExecuteProc("U"); initProc(m_ORDER_NO); };
+            simpleButton_PRINT.Click += (sender, e) => { printProc(); };
+
+            // The list searches again when the popup closes with Yes.
+            simpleButton_CLOSE.Click += (sender, e) =>
+            {
+                this.DialogResult = DialogResult.Yes;
+                this.Close();
+            };
+        }
+
+        private DataTable GetCode(string grp_cd)
+        {
+            return new DataView(ConstClass._DATA, "GRP_CD = '" + grp_cd + "'", "CD", DataViewRowState.CurrentRows).ToTable();
+        }
+
         #region Save Proc
         /// <summary>
         /// Saves only the intake-in-progress flag and intake user. saveInputProc below also sends
