@@ -50,10 +50,9 @@ namespace RENNONEX
             // 
             // textEdit_ORDER_NO
             // 
-            this.textEdit_ORDER_NO.Properties.ReadOnly = true;
             this.textEdit_ORDER_NO.Location = new System.Drawing.Point(100, 10);
             this.textEdit_ORDER_NO.Name = "textEdit_ORDER_NO";
-            this.textEdit_ORDER_NO.Size = new System.Drawing.Size(390, 23);
+            this.textEdit_ORDER_NO.Size = new System.Drawing.Size(390, 30);
             // 
             // gridControl_Main
             // 

@@ -348,6 +348,7 @@ namespace RENNONEX
             
             WorkManagerReport rpt = new WorkManagerReport();
             rpt.SetData(dt, dateEdit_SDATE.Text, dateEdit_FDATE.Text);
+            rpt.Print();
         }
 
         private void ExportExcelGrid(DevExpress.XtraGrid.GridControl grid)
@@ -378,10 +379,11 @@ namespace RENNONEX
                 }
                 else grid.MainView.ExportToPdf(dlg.FileName);
 
-                // After export, the file is opened with whatever program Windows associates with
-                // its extension.
+                // After export, the file is opened with whatever program the system associates with
+                // its extension: Windows' shell, or xdg-open where Mono's shell execute opens none.
                 System.Diagnostics.Process process = new System.Diagnostics.Process();
                 process.StartInfo.FileName = dlg.FileName;
+                if (Environment.OSVersion.Platform == PlatformID.Unix) { process.StartInfo.FileName = "xdg-open"; process.StartInfo.Arguments = "\"" + dlg.FileName + "\""; }
                 process.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Normal;
                 process.Start();
             }

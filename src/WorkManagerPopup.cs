@@ -296,10 +296,8 @@ namespace RENNONEX
             // Otherwise the on-screen number button does nothing.
             if(this.ActiveControl is TextBoxMaskBox)
             {
-                // SendKeys reads its argument as key syntax, so a button caption holding
-                // characters such as +, ^, % or braces would be sent as modifiers or commands, not
-                // as literal text.
-                System.Windows.Forms.SendKeys.Send((sender as SimpleButton).Text);
+                // The caption goes in at the caret, as typed; Mono's SendKeys types nothing.
+                (this.ActiveControl as TextBoxMaskBox).SelectedText = (sender as SimpleButton).Text;
             }
         }
         private void printProc()

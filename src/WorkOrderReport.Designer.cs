@@ -232,42 +232,42 @@ namespace RENNONEX
             // 
             this.xrLabel_H_ITEM_NM.LocationFloat = new DevExpress.Utils.PointFloat(40F, 0F);
             this.xrLabel_H_ITEM_NM.Name = "xrLabel_H_ITEM_NM";
-            this.xrLabel_H_ITEM_NM.SizeF = new System.Drawing.SizeF(170F, 23F);
+            this.xrLabel_H_ITEM_NM.SizeF = new System.Drawing.SizeF(150F, 23F);
             this.xrLabel_H_ITEM_NM.Text = "작업명";
             // 
             // xrLabel_H_ORDER_NORM
             // 
-            this.xrLabel_H_ORDER_NORM.LocationFloat = new DevExpress.Utils.PointFloat(210F, 0F);
+            this.xrLabel_H_ORDER_NORM.LocationFloat = new DevExpress.Utils.PointFloat(190F, 0F);
             this.xrLabel_H_ORDER_NORM.Name = "xrLabel_H_ORDER_NORM";
             this.xrLabel_H_ORDER_NORM.SizeF = new System.Drawing.SizeF(70F, 23F);
             this.xrLabel_H_ORDER_NORM.Text = "절 수";
             // 
             // xrLabel_H_ORDER_QTY
             // 
-            this.xrLabel_H_ORDER_QTY.LocationFloat = new DevExpress.Utils.PointFloat(280F, 0F);
+            this.xrLabel_H_ORDER_QTY.LocationFloat = new DevExpress.Utils.PointFloat(260F, 0F);
             this.xrLabel_H_ORDER_QTY.Name = "xrLabel_H_ORDER_QTY";
             this.xrLabel_H_ORDER_QTY.SizeF = new System.Drawing.SizeF(70F, 23F);
             this.xrLabel_H_ORDER_QTY.Text = "주문수량";
             // 
             // xrLabel_H_FIN_QTY
             // 
-            this.xrLabel_H_FIN_QTY.LocationFloat = new DevExpress.Utils.PointFloat(350F, 0F);
+            this.xrLabel_H_FIN_QTY.LocationFloat = new DevExpress.Utils.PointFloat(330F, 0F);
             this.xrLabel_H_FIN_QTY.Name = "xrLabel_H_FIN_QTY";
             this.xrLabel_H_FIN_QTY.SizeF = new System.Drawing.SizeF(70F, 23F);
             this.xrLabel_H_FIN_QTY.Text = "완료수량";
             // 
             // xrLabel_H_WORK_USR_NM
             // 
-            this.xrLabel_H_WORK_USR_NM.LocationFloat = new DevExpress.Utils.PointFloat(420F, 0F);
+            this.xrLabel_H_WORK_USR_NM.LocationFloat = new DevExpress.Utils.PointFloat(400F, 0F);
             this.xrLabel_H_WORK_USR_NM.Name = "xrLabel_H_WORK_USR_NM";
             this.xrLabel_H_WORK_USR_NM.SizeF = new System.Drawing.SizeF(80F, 23F);
             this.xrLabel_H_WORK_USR_NM.Text = "작업자";
             // 
             // xrLabel_H_WORK_FIN_DATE
             // 
-            this.xrLabel_H_WORK_FIN_DATE.LocationFloat = new DevExpress.Utils.PointFloat(500F, 0F);
+            this.xrLabel_H_WORK_FIN_DATE.LocationFloat = new DevExpress.Utils.PointFloat(480F, 0F);
             this.xrLabel_H_WORK_FIN_DATE.Name = "xrLabel_H_WORK_FIN_DATE";
-            this.xrLabel_H_WORK_FIN_DATE.SizeF = new System.Drawing.SizeF(110F, 23F);
+            this.xrLabel_H_WORK_FIN_DATE.SizeF = new System.Drawing.SizeF(130F, 23F);
             this.xrLabel_H_WORK_FIN_DATE.Text = "완료일시";
             // 
             // xrLabel_H_LN_RMK
@@ -305,13 +305,13 @@ namespace RENNONEX
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "ITEM_NM")});
             this.xrLabel_ITEM_NM.LocationFloat = new DevExpress.Utils.PointFloat(40F, 0F);
             this.xrLabel_ITEM_NM.Name = "xrLabel_ITEM_NM";
-            this.xrLabel_ITEM_NM.SizeF = new System.Drawing.SizeF(170F, 23F);
+            this.xrLabel_ITEM_NM.SizeF = new System.Drawing.SizeF(150F, 23F);
             // 
             // xrLabel_ORDER_NORM
             // 
             this.xrLabel_ORDER_NORM.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "ORDER_NORM")});
-            this.xrLabel_ORDER_NORM.LocationFloat = new DevExpress.Utils.PointFloat(210F, 0F);
+            this.xrLabel_ORDER_NORM.LocationFloat = new DevExpress.Utils.PointFloat(190F, 0F);
             this.xrLabel_ORDER_NORM.Name = "xrLabel_ORDER_NORM";
             this.xrLabel_ORDER_NORM.SizeF = new System.Drawing.SizeF(70F, 23F);
             // 
@@ -319,7 +319,7 @@ namespace RENNONEX
             // 
             this.xrLabel_ORDER_QTY.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "ORDER_QTY")});
-            this.xrLabel_ORDER_QTY.LocationFloat = new DevExpress.Utils.PointFloat(280F, 0F);
+            this.xrLabel_ORDER_QTY.LocationFloat = new DevExpress.Utils.PointFloat(260F, 0F);
             this.xrLabel_ORDER_QTY.Name = "xrLabel_ORDER_QTY";
             this.xrLabel_ORDER_QTY.SizeF = new System.Drawing.SizeF(70F, 23F);
             // 
@@ -327,7 +327,7 @@ namespace RENNONEX
             // 
             this.xrLabel_FIN_QTY.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "FIN_QTY")});
-            this.xrLabel_FIN_QTY.LocationFloat = new DevExpress.Utils.PointFloat(350F, 0F);
+            this.xrLabel_FIN_QTY.LocationFloat = new DevExpress.Utils.PointFloat(330F, 0F);
             this.xrLabel_FIN_QTY.Name = "xrLabel_FIN_QTY";
             this.xrLabel_FIN_QTY.SizeF = new System.Drawing.SizeF(70F, 23F);
             // 
@@ -335,7 +335,7 @@ namespace RENNONEX
             // 
             this.xrLabel_WORK_USR_NM.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "WORK_USR_NM")});
-            this.xrLabel_WORK_USR_NM.LocationFloat = new DevExpress.Utils.PointFloat(420F, 0F);
+            this.xrLabel_WORK_USR_NM.LocationFloat = new DevExpress.Utils.PointFloat(400F, 0F);
             this.xrLabel_WORK_USR_NM.Name = "xrLabel_WORK_USR_NM";
             this.xrLabel_WORK_USR_NM.SizeF = new System.Drawing.SizeF(80F, 23F);
             // 
@@ -343,9 +343,9 @@ namespace RENNONEX
             // 
             this.xrLabel_WORK_FIN_DATE.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, "WORK_FIN_DATE")});
-            this.xrLabel_WORK_FIN_DATE.LocationFloat = new DevExpress.Utils.PointFloat(500F, 0F);
+            this.xrLabel_WORK_FIN_DATE.LocationFloat = new DevExpress.Utils.PointFloat(480F, 0F);
             this.xrLabel_WORK_FIN_DATE.Name = "xrLabel_WORK_FIN_DATE";
-            this.xrLabel_WORK_FIN_DATE.SizeF = new System.Drawing.SizeF(110F, 23F);
+            this.xrLabel_WORK_FIN_DATE.SizeF = new System.Drawing.SizeF(130F, 23F);
             // 
             // xrLabel_LN_RMK
             // 

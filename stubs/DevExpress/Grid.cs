@@ -271,7 +271,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             List<object[]> table = Table();
             List<GridColumn> cols = VisibleColumns;
             PdfDocument doc = new PdfDocument();
-            XFont font = new XFont(PdfFonts.Family, 7, XFontStyleEx.Regular, new XPdfFontOptions(PdfFontEncoding.Unicode));
+            XFont font = new XFont(PdfFonts.Family, 6, XFontStyleEx.Regular, new XPdfFontOptions(PdfFontEncoding.Unicode));
             XGraphics g = null;
             double y = 0, scale = 1, bottom = 0;
             for (int r = 0; r < table.Count; r++)
@@ -296,7 +296,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             double x = 20;
             for (int c = 0; c < values.Length; c++)
             {
-                g.DrawString(Convert.ToString(values[c]), font, XBrushes.Black, new XRect(x, y - 10, cols[c].Width * scale - 2, 12), XStringFormats.TopLeft);
+                XRect cell = new XRect(x, y - 10, cols[c].Width * scale - 2, 12);
+                XGraphicsState state = g.Save();
+                g.IntersectClip(cell);
+                g.DrawString(Convert.ToString(values[c]), font, XBrushes.Black, cell, XStringFormats.TopLeft);
+                g.Restore(state);
                 x += cols[c].Width * scale;
             }
         }
