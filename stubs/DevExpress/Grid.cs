@@ -80,7 +80,7 @@ namespace DevExpress.XtraGrid.Columns
 {
     public class OptionsColumn
     {
-        public bool AllowEdit = true, FixedWidth, ReadOnly;
+        public bool AllowEdit = true, FixedWidth;
     }
 
     public class GridColumn
@@ -92,7 +92,6 @@ namespace DevExpress.XtraGrid.Columns
         public int VisibleIndex { get; set; } = -1;
         public int Width { get; set; } = 75;
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public List<GridSummaryItem> Summary { get; } = new List<GridSummaryItem>();
         public RepositoryItem ColumnEdit { get; set; }

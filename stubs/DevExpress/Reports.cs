@@ -47,8 +47,6 @@ namespace DevExpress.XtraReports.UI
         public float HeightF { get; set; } = 25F;
     }
 
-    public class TopMarginBand : Band { }
-    public class BottomMarginBand : Band { }
     public class ReportHeaderBand : Band { }
     public class PageHeaderBand : Band { }
     public class DetailBand : Band { }
