@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -37,6 +38,24 @@ namespace RENNONEX.Tests
                 });
                 wm.updateProc();
                 Assert.Equal(UI.Order(4), list.GetFocusedDataRow()["ORDER_NO"]);
+                wm.Close();
+            });
+        }
+
+        [Fact]
+        public void ADoubleClickOnAnInvoicedRowGivesItsMessageAndNoPopup()
+        {
+            UI.Run(() =>
+            {
+                WorkManager wm = UI.Start();
+                GridView list = UI.Get<GridView>(wm, "gridView_Main");
+                int row = Enumerable.Range(0, list.RowCount).First(i => list.GetDataRow(i)["BILL_NO"].ToString() != "");
+                list.FocusedRowHandle = row;
+                Cursor.Position = list.GridControl.PointToScreen(list.GridControl.GetCellDisplayRectangle(3, row, true).Location + new Size(5, 5));
+                string opened = null;
+                UI.When<Form>(f => { opened = f.GetType().Name; f.Close(); }, f => f != wm);
+                UI.Get<MulticastDelegate>(list, "DoubleClick").DynamicInvoke(list, EventArgs.Empty);
+                Assert.Equal("MessageBoxForm", opened);
                 wm.Close();
             });
         }
