@@ -33,11 +33,13 @@ namespace RENNONEX
             gridView_Main.FocusedRowChanged += (sender, e) =>
             {
                 DataRow dr = gridView_Main.GetFocusedDataRow();
-                m_LN_SEQ = dr == null ? "" : UtilClass.toStr(dr["LN_SEQ"], "");
-                textEdit_WORK_QTY.Text = dr == null ? "" : UtilClass.toStr(dr["FIN_QTY"], "");
-                lookUpEdit_WORK_USR_ID.EditValue = dr == null ? null : dr["WORK_USR_ID"];
-                textEdit_WORK_STA_DATE.Text = dr == null ? "" : UtilClass.toStr(dr["WORK_STA_DATE"], "");
-                textEdit_WORK_FIN_DATE.Text = dr == null ? "" : UtilClass.toStr(dr["WORK_FIN_DATE"], "");
+                if (dr == null) return;
+
+                m_LN_SEQ = UtilClass.toStr(dr["LN_SEQ"], "");
+                textEdit_WORK_QTY.Text = UtilClass.toStr(dr["FIN_QTY"], "");
+                lookUpEdit_WORK_USR_ID.EditValue = dr["WORK_USR_ID"];
+                textEdit_WORK_STA_DATE.Text = UtilClass.toStr(dr["WORK_STA_DATE"], "");
+                textEdit_WORK_FIN_DATE.Text = UtilClass.toStr(dr["WORK_FIN_DATE"], "");
             };
 
             simpleButton_SAVE_IN_ING.Click += (sender, e) => { saveInputIngProc("U"); initProc(m_ORDER_NO); };
