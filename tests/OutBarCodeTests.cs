@@ -29,7 +29,7 @@ namespace RENNONEX.Tests
                 });
                 UI.Click(wm, "simpleButton_OUT");
                 GridView list = UI.Get<GridView>(wm, "gridView_Main");
-                var shipped = Enumerable.Range(0, list.RowCount).Select(list.GetDataRow).Where(r => r["ORDER_NO"].ToString() == UI.Order(3) || r["ORDER_NO"].ToString() == UI.Order(4)).ToList();
+                var shipped = UI.Rows(list).Where(r => r["ORDER_NO"].ToString() == UI.Order(3) || r["ORDER_NO"].ToString() == UI.Order(4)).ToList();
                 Assert.Equal(4, shipped.Count);
                 Assert.All(shipped, r => Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), r["OUT_DATE"]));
                 wm.Close();

@@ -25,7 +25,7 @@ namespace RENNONEX.Tests
             {
                 WorkManager wm = UI.Start();
                 GridView list = UI.Get<GridView>(wm, "gridView_Main");
-                list.FocusedRowHandle = Enumerable.Range(0, list.RowCount).First(i => list.GetDataRow(i)["ORDER_NO"].ToString() == UI.Order(4));
+                list.FocusedRowHandle = UI.Rows(list).FindIndex(r => r["ORDER_NO"].ToString() == UI.Order(4));
                 UI.When<WorkManagerPopup>(p =>
                 {
                     Assert.Equal("가나다광고", UI.Get<TextEdit>(p, "textEdit_CUST_NM").Text);
@@ -49,7 +49,7 @@ namespace RENNONEX.Tests
             {
                 WorkManager wm = UI.Start();
                 GridView list = UI.Get<GridView>(wm, "gridView_Main");
-                int row = Enumerable.Range(0, list.RowCount).First(i => list.GetDataRow(i)["BILL_NO"].ToString() != "");
+                int row = UI.Rows(list).FindIndex(r => r["BILL_NO"].ToString() != "");
                 list.FocusedRowHandle = row;
                 Cursor.Position = list.GridControl.PointToScreen(list.GridControl.GetCellDisplayRectangle(3, row, true).Location + new Size(5, 5));
                 string opened = null;

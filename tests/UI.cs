@@ -1,11 +1,15 @@
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Data;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -88,6 +92,12 @@ namespace RENNONEX.Tests
             wm.Show();
             Pump(500);
             return wm;
+        }
+
+        /// <summary>The grid's rows, in the order it shows them.</summary>
+        public static List<DataRow> Rows(GridView view)
+        {
+            return Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).ToList();
         }
 
         /// <summary>Today's order number of the sample data: the date and a four-digit sequence.</summary>

@@ -20,8 +20,7 @@ namespace RENNONEX.Tests
 
         static List<DataRow> Rows(WorkManager wm)
         {
-            GridView view = UI.Get<GridView>(wm, "gridView_Main");
-            return Enumerable.Range(0, view.RowCount).Select(view.GetDataRow).ToList();
+            return UI.Rows(UI.Get<GridView>(wm, "gridView_Main"));
         }
 
         static void Enter(Control box) { UI.Call(box, "OnKeyPress", new KeyPressEventArgs('\r')); }
@@ -86,7 +85,7 @@ namespace RENNONEX.Tests
                 UI.When<SelectCustomerForm>(f =>
                 {
                     GridView view = UI.Get<GridView>(f, "gridView_Main");
-                    Assert.Equal(new[] { "가나다광고", "가나인쇄" }, Enumerable.Range(0, view.RowCount).Select(i => view.GetDataRow(i)["CUST_NM"].ToString()));
+                    Assert.Equal(new[] { "가나다광고", "가나인쇄" }, UI.Rows(view).Select(r => r["CUST_NM"].ToString()));
                     view.FocusedRowHandle = 1;
                     UI.Click(f, "simpleButton_YES");
                 });
