@@ -15,8 +15,11 @@ services() {
     mysql -uroot --default-character-set=utf8mb4 < stubs/CommonService/data.sql
     # The service stand-in, at the address of the program's settings.
     dotnet build stubs/CommonService -nologo -v q
-    pkill -f CommonService.dll || true
+    # An earlier stand-in is ended by the id it was started with, if it still runs.
+    local pid; pid=$(cat /tmp/CommonService.pid 2>/dev/null || true)
+    if [ -n "$pid" ] && kill "$pid" 2>/dev/null; then while kill -0 "$pid" 2>/dev/null; do sleep 0.1; done; fi
     dotnet stubs/CommonService/bin/Debug/net10.0/CommonService.dll "$SERVICE" > /tmp/CommonService.log 2>&1 &
+    echo $! > /tmp/CommonService.pid
     for _ in $(seq 100); do (exec 3<>/dev/tcp/127.0.0.1/8088) 2>/dev/null && return; sleep 0.2; done
     echo "the service stand-in did not start" >&2; exit 1
 }
