@@ -174,7 +174,7 @@ namespace RENNONEX
             m_Timer.Tick += (sender, e) =>
             {
                 DateTime dt = DateTime.Now;
-                string curTime = dt.ToString("yyyy-MM-dd   hh:mm:ss");
+                string curTime = dt.ToString("yyyy-MM-dd   HH:mm:ss");
                 labelControl_Time.Text = curTime;
             };
 
@@ -346,9 +346,11 @@ namespace RENNONEX
         {
             DataTable dt = gridControl_Main.DataSource as DataTable;
             
-            WorkManagerReport rpt = new WorkManagerReport();
-            rpt.SetData(dt, dateEdit_SDATE.Text, dateEdit_FDATE.Text);
-            rpt.Print();
+            using (WorkManagerReport rpt = new WorkManagerReport())
+            {
+                rpt.SetData(dt, dateEdit_SDATE.Text, dateEdit_FDATE.Text);
+                rpt.Print();
+            }
         }
 
         private void ExportExcelGrid(DevExpress.XtraGrid.GridControl grid)

@@ -316,11 +316,13 @@ namespace RENNONEX
                 // lines as they are held in memory now.
                 DataTable dt = gridControl_Main.DataSource as System.Data.DataTable;
 
-                WorkOrderReport xx = new WorkOrderReport();
-                // m_ORDER_NO comes from the last successful initProc, not from a text box, so the
-                // sheet always carries the loaded order number.
-                xx.SetData(dt, m_ORDER_NO, textEdit_ORDER_DATE.Text, textEdit_ORDER_SEQ.Text, textEdit_CUST_NM.Text, textEdit_FILE_NM.Text, textEdit_PRINT_POS.Text, textEdit_OUT_POS.Text);
-                xx.Print();
+                using (WorkOrderReport xx = new WorkOrderReport())
+                {
+                    // m_ORDER_NO comes from the last successful initProc, not from a text box, so the
+                    // sheet always carries the loaded order number.
+                    xx.SetData(dt, m_ORDER_NO, textEdit_ORDER_DATE.Text, textEdit_ORDER_SEQ.Text, textEdit_CUST_NM.Text, textEdit_FILE_NM.Text, textEdit_PRINT_POS.Text, textEdit_OUT_POS.Text);
+                    xx.Print();
+                }
 
                 // The timestamp is taken after Print returns, so the 5-second window counts from
                 // the end of the print call. If Print throws, the timestamp is not updated and the

@@ -365,6 +365,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class PersistentRepository : Component
     {
+        public PersistentRepository(IContainer container) { container.Add(this); }
         public List<RepositoryItem> Items { get; } = new List<RepositoryItem>();
     }
 }

@@ -63,6 +63,7 @@ namespace DevExpress.Utils
 
     public class ImageCollection : Component, ISupportInitialize
     {
+        public ImageCollection(IContainer container) { container.Add(this); }
         public ImageCollectionStreamer ImageStream { get; set; }
         public ImageNames Images { get; } = new ImageNames();
         public void BeginInit() { }
