@@ -12,12 +12,12 @@ using ClientLib.CommonService;
 namespace RENNONEX
 {
     /// <summary>
-    /// Picks a customer of the site by part of its name. On DialogResult.Yes, m_CUST_NN holds the
+    /// Picks a customer of the site by part of its name. On DialogResult.Yes, m_CUST_NM holds the
     /// name and m_CUST_CD the code of the pick.
     /// </summary>
     public partial class SelectCustomerForm : DevExpress.XtraEditors.XtraForm
     {
-        public string m_CUST_NN = "";
+        public string m_CUST_NM = "";
         public string m_CUST_CD = "";
 
         public SelectCustomerForm(string cust_nm)
@@ -86,7 +86,7 @@ namespace RENNONEX
             if (dr == null) return;
 
             m_CUST_CD = UtilClass.toStr(dr["CUST_CD"], "");
-            m_CUST_NN = UtilClass.toStr(dr["CUST_NM"], "");
+            m_CUST_NM = UtilClass.toStr(dr["CUST_NM"], "");
 
             this.DialogResult = DialogResult.Yes;
             this.Close();

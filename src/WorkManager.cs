@@ -249,7 +249,7 @@ namespace RENNONEX
             // and no search runs.
             if (f.ShowDialog() != System.Windows.Forms.DialogResult.Yes)
                 return;
-            textEdit_CUST_NM.Text = f.m_CUST_NN;
+            textEdit_CUST_NM.Text = f.m_CUST_NM;
             labelControl_CUST_CD.Text = f.m_CUST_CD;
 
             searchProc();
