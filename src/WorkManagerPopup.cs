@@ -76,7 +76,7 @@ namespace RENNONEX
                     ClientClass.CreateSqlParameter("MODE",          SqlDbType.NVarChar,   mode,                                  ParameterDirection.Input),
                     ClientClass.CreateSqlParameter("COMP_CD",       SqlDbType.NVarChar,   ConstClass._COMP_CD,                   ParameterDirection.Input),
                     ClientClass.CreateSqlParameter("ORDER_NO",      SqlDbType.NVarChar,   m_ORDER_NO,                            ParameterDirection.Input),
-                    ClientClass.CreateSqlParameter("IN_ING_YN",     SqlDbType.NVarChar,   checkEdit_IN_ING_YN.Checked ? (Char)'Y' : (Char)'N', ParameterDirection.Input),
+                    ClientClass.CreateSqlParameter("IN_ING_YN",     SqlDbType.NVarChar,   checkEdit_IN_ING_YN.Checked ? 'Y' : 'N', ParameterDirection.Input),
                     ClientClass.CreateSqlParameter("IN_USR_ID",     SqlDbType.NVarChar,   lookUpEdit_IN_USR_ID.EditValue,        ParameterDirection.Input),
                     ClientClass.CreateSqlParameter("REG_ID",        SqlDbType.NVarChar,   ConstClass._USR_ID,                    ParameterDirection.Input)
                 };
@@ -109,8 +109,8 @@ namespace RENNONEX
                     ClientClass.CreateSqlParameter("MODE",          SqlDbType.NVarChar,   mode,                                  ParameterDirection.Input),
                     ClientClass.CreateSqlParameter("COMP_CD",       SqlDbType.NVarChar,   ConstClass._COMP_CD,                   ParameterDirection.Input),
                     ClientClass.CreateSqlParameter("ORDER_NO",      SqlDbType.NVarChar,   m_ORDER_NO,                            ParameterDirection.Input),
-                    ClientClass.CreateSqlParameter("IN_ING_YN",     SqlDbType.NVarChar,   checkEdit_IN_ING_YN.Checked ? (Char)'Y' : (Char)'N', ParameterDirection.Input),
-                    ClientClass.CreateSqlParameter("IN_FIN_YN",     SqlDbType.NVarChar,   checkEdit_IN_FIN_YN.Checked ? (Char)'Y' : (Char)'N', ParameterDirection.Input),
+                    ClientClass.CreateSqlParameter("IN_ING_YN",     SqlDbType.NVarChar,   checkEdit_IN_ING_YN.Checked ? 'Y' : 'N', ParameterDirection.Input),
+                    ClientClass.CreateSqlParameter("IN_FIN_YN",     SqlDbType.NVarChar,   checkEdit_IN_FIN_YN.Checked ? 'Y' : 'N', ParameterDirection.Input),
                     ClientClass.CreateSqlParameter("IN_USR_ID",     SqlDbType.NVarChar,   lookUpEdit_IN_USR_ID.EditValue,        ParameterDirection.Input),
                     ClientClass.CreateSqlParameter("REG_ID",        SqlDbType.NVarChar,   ConstClass._USR_ID,                    ParameterDirection.Input)
                 };
@@ -140,7 +140,7 @@ namespace RENNONEX
                     ClientClass.CreateSqlParameter("MODE",          SqlDbType.NVarChar,   mode,                                  ParameterDirection.Input),
                     ClientClass.CreateSqlParameter("COMP_CD",       SqlDbType.NVarChar,   ConstClass._COMP_CD,                   ParameterDirection.Input),
                     ClientClass.CreateSqlParameter("ORDER_NO",      SqlDbType.NVarChar,   m_ORDER_NO,                            ParameterDirection.Input),
-                    ClientClass.CreateSqlParameter("OUT_YN",        SqlDbType.NVarChar,   checkEdit_OUT_YN.Checked ? (Char)'Y' : (Char)'N', ParameterDirection.Input),
+                    ClientClass.CreateSqlParameter("OUT_YN",        SqlDbType.NVarChar,   checkEdit_OUT_YN.Checked ? 'Y' : 'N', ParameterDirection.Input),
                     ClientClass.CreateSqlParameter("OUT_GBN",       SqlDbType.NVarChar,   lookUpEdit_OUT_GBN.EditValue,           ParameterDirection.Input),
                     ClientClass.CreateSqlParameter("OUT_CAR_NO",    SqlDbType.NVarChar,   lookUpEdit_OUT_CAR_NO.EditValue,        ParameterDirection.Input),
                     ClientClass.CreateSqlParameter("OUT_USR_ID",    SqlDbType.NVarChar,   lookUpEdit_OUT_USR_ID.EditValue,        ParameterDirection.Input),
@@ -316,12 +316,12 @@ namespace RENNONEX
                 // lines as they are held in memory now.
                 DataTable dt = gridControl_Main.DataSource as System.Data.DataTable;
 
-                using (WorkOrderReport xx = new WorkOrderReport())
+                using (WorkOrderReport rpt = new WorkOrderReport())
                 {
                     // m_ORDER_NO comes from the last successful initProc, not from a text box, so the
                     // sheet always carries the loaded order number.
-                    xx.SetData(dt, m_ORDER_NO, textEdit_ORDER_DATE.Text, textEdit_ORDER_SEQ.Text, textEdit_CUST_NM.Text, textEdit_FILE_NM.Text, textEdit_PRINT_POS.Text, textEdit_OUT_POS.Text);
-                    xx.Print();
+                    rpt.SetData(dt, m_ORDER_NO, textEdit_ORDER_DATE.Text, textEdit_ORDER_SEQ.Text, textEdit_CUST_NM.Text, textEdit_FILE_NM.Text, textEdit_PRINT_POS.Text, textEdit_OUT_POS.Text);
+                    rpt.Print();
                 }
 
                 // The timestamp is taken after Print returns, so the 5-second window counts from
