@@ -44,7 +44,7 @@ namespace RENNONEX
                     return;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 m_Mapping = System.IO.MemoryMappedFiles.MemoryMappedFile.CreateNew(uniqKey, 1);
             }
